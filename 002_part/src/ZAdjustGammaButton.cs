@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Menu button that builds its own prefab for gamma adjustment.
+/// </summary>
+public class ZAdjustGammaButton : ZButtonBase
+{
+    public ZAdjustGammaButton()
+    {
+    }
+
+    public override void CreateButtonPrefab()
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class ZCameraPostBehaviour
+{
+	private Material mat;
+
+	void OnPostRender() 
+	{		
+	}
+}

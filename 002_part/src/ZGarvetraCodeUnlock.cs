@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// Applies the GarvetraCode unlock when enabled.
+/// </summary>
+public class ZGarvetraCodeUnlock : MonoBehaviour
+{
+    public ZGarvetraCodeUnlock()
+    {
+    }
+
+    private void Awake()
+    {
+    }
+
+    private void OnEnable()
+    {
+    }
+}

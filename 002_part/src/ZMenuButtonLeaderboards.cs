@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Opens leaderboards.
+/// </summary>
+public class ZMenuButtonLeaderboards : ZButtonBase
+{
+    public ZMenuButtonLeaderboards()
+    {
+    }
+
+    public override void DoButtonFunction()
+    {
+    }
+}

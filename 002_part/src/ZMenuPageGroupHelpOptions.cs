@@ -1,0 +1,11 @@
+using UnityEngine;
+public class ZMenuPageGroupHelpOptions : ZMenuPageGroup
+{
+	public override void DoOkButton()
+	{
+	}
+
+	public override void DoBackButton()
+	{
+	}
+}

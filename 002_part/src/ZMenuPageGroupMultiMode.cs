@@ -1,0 +1,11 @@
+using UnityEngine;
+public class ZMenuPageGroupMultiMode : ZMenuPageGroup
+{
+	public override void DoBackButton()
+	{
+	}
+
+	public override void DoOkButton()
+	{
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+public class ZMenuSelection : MonoBehaviour
+{
+	public virtual void OnMenuSelection()
+	{
+	}
+}

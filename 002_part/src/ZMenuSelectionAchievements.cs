@@ -1,0 +1,11 @@
+using UnityEngine;
+public class ZMenuSelectionAchievements : ZMenuSelection
+{
+	private void Start()
+	{
+	}
+
+	public override void OnMenuSelection()
+	{
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+public class ZSelectPlayButton : ZButtonBase
+{
+	public override void DoButtonFunction()
+	{
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+public class ZSelectPlayersAIButton : ZButtonBase
+{
+	public override void DoButtonFunction()
+	{
+	}
+}

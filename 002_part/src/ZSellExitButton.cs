@@ -1,0 +1,7 @@
+using UnityEngine;
+public class ZSellExitButton : ZButtonBase
+{
+	public override void DoButtonFunction()
+	{
+	}
+}

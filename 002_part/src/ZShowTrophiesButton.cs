@@ -1,0 +1,7 @@
+using UnityEngine;
+public class ZShowTrophiesButton : ZButtonBase
+{
+	public override void DoButtonFunction()
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+[AddComponentMenu("Zombie/Trigger/Generic Trigger Action")]
+public class ZTriggerActionBehaviour : MonoBehaviour 
+{
+	void OnTriggerPickup()
+	{
+	}
+}

@@ -11,6 +11,9 @@ public abstract class ZGameModeState
     /// </summary>
     protected ZPlayerStateBehaviour m_PlayerState;
 
+    protected ZGameModeState() { }
+    protected ZGameModeState( ZPlayerStateBehaviour state ) { m_PlayerState = state; }
+
     public abstract void OnStart();
     public abstract void OnRestartGame();
     public abstract void OnRestartRound();

@@ -122,7 +122,7 @@ public class ZGameStateManager
 	/// <summary>
 	/// Static lists, so they outlive a single scene.
 	/// </summary>
-	private static List<ZIGameStateListener> m_Listeners;
+	private static List<ZIGameStateListener> m_Listeners = new List<ZIGameStateListener>();
 	private static List<ZIGameStateListener> m_Goals;
 	private static readonly ZGameStateManager m_Instance = new ZGameStateManager();
 	private static List<ZCoopTileBehaviour> m_CoopTiles;
@@ -151,7 +151,7 @@ public class ZGameStateManager
 	public void IncrementMultiplayerVictory() { }
 	public void CreateAudioManager() { }
 	public void LoadFrogStyles() { }
-	public void Register( ZIGameStateListener listener ) { }
+	public void Register( ZIGameStateListener listener ) { m_Listeners.Add( listener ); }
 	public void RegisterCoopTile( ZCoopTileBehaviour tile ) { }
 	public void RegisterPath( ZSyncPathBehaviour path ) { }
 	public void LoadUIMessage() { }
@@ -161,7 +161,13 @@ public class ZGameStateManager
 	public void EmptyListeners() { }
 	public void PlayerActivation( uint id, bool activate ) { }
 	public void CheckInputAchievement() { }
-	public void StartGame() { }
+	public void StartGame()
+	{
+		foreach( ZIGameStateListener listener in m_Listeners )
+		{
+			listener.OnStartGameEvent();
+		}
+	}
 	public void InitializePlayer( uint id, GameObject player ) { }
 	public void ResetGame() { }
 	public void GameLockTiles( int player ) { }
@@ -184,11 +190,20 @@ public class ZGameStateManager
 	public void AddTimeToPlayer( uint playerId ) { }
 	public void DelayedNextRound() { }
 	public void AddPlayer( int ControllerIndex ) { }
-	public void SetTimeScale( float ts ) { }
+	public void SetTimeScale( float ts )
+	{
+		m_TimeScale = ts;
+		Time.timeScale = ts;
+
+		if( m_TimeScaleObjects != null )
+		{
+			m_TimeScaleObjects();
+		}
+	}
 	public void AddToScore( uint u, uint PlayerIndex ) { }
 	public void SubtractFromScore( uint u, uint PlayerIndex ) { }
 	public void ScoreTile( uint PlayerToScore, uint PlayerToDecrement ) { }
-	public void SetBulletTime( bool state ) { }
+	public void SetBulletTime( bool state ) { m_IsBulletTime = state; }
 	public void ResetScore( int PlayerIndex ) { }
 	public void AddLifeCount( int PlayerIndex, int LifeAmount ) { }
 	public void SetLifeCount( int PlayerIndex, int PlayerLives ) { }
@@ -196,16 +211,17 @@ public class ZGameStateManager
 	public void FillGoal( int player ) { }
 	public void ResetGoalsFilled() { }
 	public void RegisterGoal( ZIGameStateListener goal ) { }
-	public void SetTestValue( uint u ) { }
+	public void SetTestValue( uint u ) { m_TestValue = u; }
 	public void SetPlayerPosInViewSpace( float x, float y ) { }
 	public void SetTimeRemainingDeathTimer( float t ) { }
 	public void SetRoundTime( uint RoundTime ) { }
 	public void SetMaxLives( uint lifeCount ) { }
-	public void SetGameMode( GameMode gameMode ) { }
+	public void SetGameMode( GameMode gameMode ) { m_GameMode = gameMode; }
+	public GameMode GetGameMode() { return m_GameMode; }
 	public void SetPlayerTime( uint id, float time ) { }
-	public void SetGameState( GameState gameState ) { }
-	public void EnableOption( GameplayOptions gameOption ) { }
-	public void DisableOption( GameplayOptions gameOption ) { }
+	public void SetGameState( GameState gameState ) { m_GameState = gameState; }
+	public void EnableOption( GameplayOptions gameOption ) { m_GameplayOptions |= (uint)gameOption; }
+	public void DisableOption( GameplayOptions gameOption ) { m_GameplayOptions &= ~(uint)gameOption; }
 	public void SetNumPlayers( uint players ) { }
 	public void SetNumAi( uint numAi ) { }
 	public void SetNumHumans( uint numHumans ) { }

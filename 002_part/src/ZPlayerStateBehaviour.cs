@@ -71,6 +71,21 @@ public class ZPlayerStateBehaviour : MonoBehaviour
     // Use this for initialization
     void Start()
     {
+        m_Controller = GetComponent<ZInputControllerBehaviour>();
+
+        switch( ZGameStateManager.m_InstanceRef.GetGameMode() )
+        {
+            case ZGameStateManager.GameMode.TILE_CAPTURE:	m_GameModeState = new ZTileState( this );			break;
+            case ZGameStateManager.GameMode.GOAL_CAPTURE:	m_GameModeState = new ZGoalCaptureState( this );	break;
+            case ZGameStateManager.GameMode.LADY_FROG:		m_GameModeState = new ZLadyFrogState( this );		break;
+            case ZGameStateManager.GameMode.TWO_FROG:		m_GameModeState = new ZTwoFrogState( this );		break;
+            case ZGameStateManager.GameMode.BATTLE:			m_GameModeState = new ZBattleState( this );			break;
+            default:										m_GameModeState = new ZDefaultState( this );		break;
+        }
+
+        m_GameModeState.OnStart();
+
+        ZGameStateManager.m_InstanceRef.m_TimeScaleObjects += OnTimeChange;
     }
     
 
@@ -340,7 +355,11 @@ public class ZPlayerStateBehaviour : MonoBehaviour
         }
     }
     
-    void Death(){}
+    void Death()
+    {
+        m_Dying = true;
+        CreateDelayedEvent( DefaultDeath, 0.5f, true );
+    }
     
     // Called once all goals are clear or 0.5f seconds after frog dies
     void DefaultDeath()

@@ -71,8 +71,9 @@ public class ZSignInBehaviour : MonoBehaviour
 
     void SetSlot(uint controllerId)
     {
-        // Slots are 1-based, so subtracting one gives the array index of the slot.
-        uint newSlot = m_Players[controllerId] - 1;
+        // Until the pad signs in, its entry is its own 0-based index, which is already the array
+        // index of its slot.
+        uint newSlot = m_Players[controllerId];
         uint tmp = m_Players[newSlot];
 
         //SIGN IN

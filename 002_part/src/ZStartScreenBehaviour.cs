@@ -70,6 +70,7 @@ public class ZStartScreenBehaviour : MonoBehaviour, ZIGameStateListener
 
 	void Start()
     {
+		ZGameStateManager.m_InstanceRef.Register( this );
 	}
 
 	void Update ()

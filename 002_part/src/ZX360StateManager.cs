@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Console state singleton for the signed-in user, saves, leaderboards and achievements.
 /// </summary>
-public class ZX360StateManager {
+public class ZX360StateManager : ZISignInListener {
     /// <summary>
     /// The leaderboard cache holds 0x50, which is 80 rows.
     /// </summary>
@@ -84,6 +84,11 @@ public class ZX360StateManager {
 
     public void OnQuit()
     {
+    }
+
+    public void OnSignInScreenExit()
+    {
+        bLoggedIn = true;
     }
 
     /// <summary>

@@ -316,6 +316,11 @@ public struct ZPlayerProfileData
     /// Used for unlocking GARVETRA paint mode.
     /// </summary>
     public byte m_GarvetraCodeUnlocked;
+
+    /// <summary>
+    /// Set to 1 once the full game is unlocked from the demo.
+    /// </summary>
+    public byte UnlockGame;
 }
 
 /// <summary>
@@ -364,6 +369,14 @@ public interface ZIGameStateListener
 }
 
 /// <summary>
+/// Told when the sign-in screen exits.
+/// </summary>
+public interface ZISignInListener
+{
+    void OnSignInScreenExit();
+}
+
+/// <summary>
 /// Implemented by objects that ride path platforms.
 /// </summary>
 public interface ZPathPlatformRider
@@ -391,10 +404,6 @@ public interface ZSyncPathAgent
     /// </summary>
     /// <param name="deltaTime">The time since last update.</param>
     void TickFollow(float deltaTime);
-    /// <summary>
-    /// Tells how far this agent reaches into the next segment.
-    /// </summary>
-    float GetEncroach();
     void NextNode();
     /// <summary>
     /// Used to tick a platform along its path.
@@ -405,6 +414,14 @@ public interface ZSyncPathAgent
     void Show();
     void Hide();
     void Reset();
+}
+
+/// <summary>
+/// Told each time a path agent ticks along its path.
+/// </summary>
+public interface ZSyncPathAgentTickCallback
+{
+    void OnPathAgentTick(Vector3 dir, float deltaTime);
 }
 
 /// <summary>

@@ -1,0 +1,6 @@
+public class ZPlayStation3
+{
+	public enum Region
+	{
+	}
+}

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Single shared instance; holds the listeners told when the sign-in screen exits.
 /// </summary>

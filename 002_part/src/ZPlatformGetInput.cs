@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Maps the game's inputs to the buttons of the platform's pads.
 /// </summary>

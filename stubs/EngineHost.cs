@@ -33,7 +33,7 @@ namespace UnityEngine
                 }
             }
             foreach (MonoBehaviour b in behaviours)
-                if (b.enabled && b.m_GameObject.m_Components.Contains(b)) Call(b, "Update");
+                if (b.enabled) Call(b, "Update");
 
             List<KeyValuePair<Object, double>> pending = new List<KeyValuePair<Object, double>>(m_Destroys);
             m_Destroys.Clear();

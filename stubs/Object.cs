@@ -2,7 +2,6 @@
 // Transform): not the engine. A scene is a plain list of GameObjects; nothing is rendered.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -14,13 +13,10 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            GameObject source = original is Component ? ((Component)original).gameObject : (GameObject)original;
-            GameObject copy = source.Copy(null);
-            copy.name = source.name + "(Clone)";
+            GameObject copy = ((GameObject)original).Copy(null);
+            copy.name = original.name + "(Clone)";
             copy.transform.position = position;
             copy.transform.rotation = rotation;
-            if (original is Component)
-                return copy.GetComponent(original.GetType());
             return copy;
         }
 

@@ -31,7 +31,6 @@ public class ConsoleTests
 		foreach( int pad in new[] { 0, 2 } )
 		{
 			ZX360StateManager.m_InstanceRef.bLoggedIn = false;
-			EngineHost.ClearScene();
 			scene = Scene.Build( ZGameStateManager.GameMode.HI_SCORE );
 			X360Input.Connect( pad );
 

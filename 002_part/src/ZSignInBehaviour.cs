@@ -63,7 +63,8 @@ public class ZSignInBehaviour : MonoBehaviour
         {
             if (m_ControllerNumbers[j] != null)
             {
-                // Slots are stored 1-based here, so a value of 2 shows as "Pad 3".
+                // Until a pad signs in, its entry is its 0-based index, so a value of 2 shows as
+                // "Pad 3".
                 m_ControllerNumbers[j].text = "Pad " + (m_Players[j] + 1);
             }
         }

@@ -86,11 +86,7 @@ public static class Program
 
 	static string Show( Scene scene )
 	{
-		string spawned = "";
-		foreach( Transform t in (Transform[])UnityEngine.Object.FindObjectsOfType( typeof( Transform ) ) )
-		{
-			if( t.gameObject.name.EndsWith( "(Clone)" ) ) spawned += " " + t.gameObject.name;
-		}
+		string spawned = string.Join( " ", Scene.Spawned() );
 		string[] labels = new string[4];
 		for( int i = 0; i < 4; i++ ) labels[i] = scene.m_PadLabels[i].text;
 
@@ -105,6 +101,6 @@ public static class Program
 			+ " | FROG_START_ANIM " + ( scene.m_StartAnim.activeSelf ? "shown" : "hidden" )
 			+ " | transition \"" + scene.m_Transition.m_MessageText.text + "\""
 			+ " | ui test value " + Scene.Private( ZUIManager.m_InstanceRef, "m_TestValue" )
-			+ " | spawned:" + ( spawned == "" ? " none" : spawned );
+			+ " | spawned: " + ( spawned == "" ? "none" : spawned );
 	}
 }

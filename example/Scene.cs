@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 
@@ -108,6 +109,19 @@ public class Scene
 		Transform point = new GameObject( name ).transform;
 		point.position = position;
 		return point;
+	}
+
+	/// <summary>
+	/// The names of the objects spawned as copies, in scene order.
+	/// </summary>
+	public static string[] Spawned()
+	{
+		List<string> names = new List<string>();
+		foreach( Transform t in (Transform[])Object.FindObjectsOfType( typeof( Transform ) ) )
+		{
+			if( t.gameObject.name.EndsWith( "(Clone)" ) ) names.Add( t.gameObject.name );
+		}
+		return names.ToArray();
 	}
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -9,12 +8,6 @@ public class PlayerTests
 	static readonly Vector3 Start = new Vector3( 3.0f, 0.0f, 5.0f );
 	static readonly Vector3 Spawn = new Vector3( 0.0f, 0.0f, -10.0f );
 	static readonly Vector3 GoalSpawn = new Vector3( 0.0f, 0.0f, 20.0f );
-
-	static string[] Spawned()
-	{
-		return ( (Transform[])UnityEngine.Object.FindObjectsOfType( typeof( Transform ) ) )
-			.Select( t => t.gameObject.name ).Where( n => n.EndsWith( "(Clone)" ) ).ToArray();
-	}
 
 	[Theory]
 	[InlineData( ZGameStateManager.GameMode.HI_SCORE, 0, -10.0f )]
@@ -84,12 +77,12 @@ public class PlayerTests
 		Scene scene = Scene.Build( ZGameStateManager.GameMode.HI_SCORE );
 
 		scene.m_Frog.gameObject.SendMessage( "OnEnterDeathVolume", new GameObject( "PlainVolume" ) );
-		Assert.Empty( Spawned() );
+		Assert.Empty( Scene.Spawned() );
 		Assert.False( scene.m_Frog.DeathSound.isPlaying );
 
 		scene.m_Frog.gameObject.SendMessage( "OnEnterDeathVolume", scene.m_DeathVolume );
 		Assert.True( scene.m_Frog.DeathSound.isPlaying );
-		Assert.Equal( new[] { "DerezParticle(Clone)" }, Spawned() );
+		Assert.Equal( new[] { "DerezParticle(Clone)" }, Scene.Spawned() );
 		Assert.Equal( Start, GameObject.Find( "DerezParticle(Clone)" ).transform.position );
 	}
 
@@ -102,7 +95,7 @@ public class PlayerTests
 		other.m_DeathFx = new GameObject( "OtherFx" );
 
 		scene.m_Frog.gameObject.SendMessage( "OnEnterWaterDeathCondition" );
-		Assert.Equal( new[] { "DeathFx(Clone)", "SplashParticle(Clone)", "SplashSound(Clone)" }, Spawned() );
+		Assert.Equal( new[] { "DeathFx(Clone)", "SplashParticle(Clone)", "SplashSound(Clone)" }, Scene.Spawned() );
 		Assert.Equal( Start, GameObject.Find( "SplashParticle(Clone)" ).transform.position );
 
 		DelayedEventTests.Frames( 7, 0.25f );
@@ -129,7 +122,7 @@ public class PlayerTests
 			Console.SetOut( console );
 		}
 		Assert.Contains( "No ZMissionPlayerStates in scene.", log.ToString() );
-		Assert.Contains( "SplashParticle(Clone)", Spawned() );
+		Assert.Contains( "SplashParticle(Clone)", Scene.Spawned() );
 	}
 
 	[Fact]
